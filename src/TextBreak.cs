@@ -10,10 +10,7 @@ namespace AntiGrain
     {
      	public static unsafe IntPtr New()
 		{
-			IntPtr result;
-			result = new IntPtr(Module.AggTextBreakNew());
-
-			return result;
+			return new IntPtr(Module.AggTextBreakNew());
 		}
 
 		public static unsafe void SetFontFaceCount(IntPtr text_break, int n)
